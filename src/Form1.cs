@@ -45,7 +45,6 @@ namespace LineText
             for (int i = 0; i < AppSet.Contacts.Count; i++)
             {
                 listBox1.Items.Add(AppSet.Contacts[i]);
-                textBox1.Text += AppSet.Contacts[i];
             }
         }
 
