@@ -107,7 +107,7 @@ namespace LineText
         {
             try
             {
-                var webRequest = (HttpWebRequest)WebRequest.Create("https://notify-api.line.me/api/notify");
+                var webRequest = (HttpWebRequest)WebRequest.Create(AppSet.NotifyUrl);
                 var postData = string.Format("message={0}", WebUtility.UrlEncode(msg));
                 var data = Encoding.UTF8.GetBytes(postData);
                 webRequest.Method = "POST";
@@ -146,7 +146,7 @@ namespace LineText
         {
             try
             {
-                var webRequest = (HttpWebRequest)WebRequest.Create("https://notify-api.line.me/api/notify");
+                var webRequest = (HttpWebRequest)WebRequest.Create(AppSet.NotifyUrl);
                 var postData = string.Format("message={0}", WebUtility.UrlEncode(msg));
                 // Sticker fields are added only when both IDs are above zero. With zeros, which
                 // the numeric boxes default to, only the space message is posted.

@@ -87,5 +87,12 @@ namespace LineText.Properties
             get { return ((int)(this["StickerPackage"])); }
             set { this["StickerPackage"] = value; }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://notify-api.line.me/api/notify")]
+        public string NotifyUrl
+        {
+            get { return ((string)(this["NotifyUrl"])); }
+        }
     }
 }

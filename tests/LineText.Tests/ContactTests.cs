@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LineText;
 using LineText.Properties;
@@ -8,10 +9,11 @@ using Xunit;
 
 public class ContactTests
 {
-    const string TokenA = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
-    const string TokenB = "bbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbb";
+    internal const string TokenA = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
+    internal const string TokenB = "bbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbbb";
 
-    // Saves the given contacts (name, token, name, token, ...) and opens the main window as Program does.
+    // Saves the given contacts (name, token, name, token, ...) and opens the main window as Program does,
+    // with its NotifyUrl setting pointed at the stand-in: under Mono a test domain reads no app config.
     internal static Form1 Start(params string[] nameTokenPairs)
     {
         var settings = new Settings();
@@ -24,6 +26,7 @@ public class ContactTests
         }
         settings.Save();
         var form = new Form1();
+        ((Settings)typeof(Form1).GetField("AppSet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form))["NotifyUrl"] = NotifyServer.Url;
         form.Show();
         return form;
     }
