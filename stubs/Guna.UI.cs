@@ -1,7 +1,9 @@
 // Stand-in for the Guna.UI control library (Guna.UI.WinForms, Guna.UI.Animation), which no
 // package registry serves. It holds only the types and members that src/Form1.Designer.cs and
 // src/Form1.cs use. Each control is the plain Windows Forms control it stands for; colours,
-// animation and drawing settings are kept as plain properties and not drawn.
+// animation and drawing settings are kept as plain properties and not drawn. The circle progress
+// bar, which Windows Forms lacks, draws a plain ring and arc.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -68,11 +70,33 @@ namespace Guna.UI.WinForms
         public override string Text { get { return base.Text; } set { base.Text = Value.ToString(); } }
     }
 
-    public class GunaCircleProgressBar : ProgressBar
+    public class GunaCircleProgressBar : Control
     {
+        int value;
+
         public GunaCircleProgressBar()
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        public int Maximum { get; set; } = 100;
+
+        public int Value
+        {
+            get { return value; }
+            set { this.value = Math.Max(0, Math.Min(value, Maximum)); Invalidate(); }
+        }
+
+        // A dial: a ring, and on it the arc from twelve o'clock that covers Value out of Maximum.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            using (var idle = new Pen(IdleColor, IdleThickness))
+            using (var progress = new Pen(ProgressMaxColor, ProgressThickness))
+            {
+                e.Graphics.DrawEllipse(idle, IdleOffset / 2, IdleOffset / 2, Width - IdleOffset, Height - IdleOffset);
+                e.Graphics.DrawArc(progress, ProgressOffset, ProgressOffset, Width - 2 * ProgressOffset, Height - 2 * ProgressOffset, -90, 360f * Value / Maximum);
+            }
         }
 
         public float AnimationSpeed { get; set; }
@@ -111,6 +135,9 @@ namespace Guna.UI.WinForms
 
         // The designer's text is a date written for another calendar; Value holds the date.
         public override string Text { get { return base.Text; } set { } }
+
+        // With no custom format the date shows in the culture's short form, as on Windows.
+        public new string CustomFormat { get { return base.CustomFormat; } set { base.CustomFormat = value ?? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; } }
     }
 
     public class GunaGradientPanel : Panel

@@ -24,6 +24,7 @@ public class ContactTests
             settings.Contacts.Add(nameTokenPairs[i]);
             settings.Token.Add(nameTokenPairs[i + 1]);
         }
+        settings.Date = 0; // no scheduled send
         settings.Save();
         var form = new Form1();
         ((Settings)typeof(Form1).GetField("AppSet", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form))["NotifyUrl"] = NotifyServer.Url;
