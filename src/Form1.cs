@@ -372,8 +372,14 @@ namespace LineText
             if (DateAndTime.Now.Day == AppSet.Date && DateAndTime.Now.Month == AppSet.Month && DateAndTime.Now.Minute == AppSet.Minute && DateAndTime.Now.Hour == AppSet.Hour)
             {
                 SendMSG(AppSet.SavedText, AppSet.SavedToken);
-                SendPicture(AppSet.ImageURL, AppSet.SavedToken);
-                SendSticker(AppSet.StickerID, AppSet.StickerPackage, AppSet.SavedToken);
+                if (AppSet.ImageURL != "")
+                {
+                    SendPicture(AppSet.ImageURL, AppSet.SavedToken);
+                }
+                if ((AppSet.StickerPackage > 0) && (AppSet.StickerID > 0))
+                {
+                    SendSticker(AppSet.StickerID, AppSet.StickerPackage, AppSet.SavedToken);
+                }
                 AppSet.SavedText = "";
                 AppSet.StickerPackage = 0;
                 AppSet.StickerID = 0;

@@ -51,14 +51,17 @@ public class AlarmTests
         }
     }
 
-    // Sets the schedule on the panel for Bob and presses Time Send Set.
-    static void SetSchedule(Form form, DateTime at)
+    // Sets the schedule on the panel for Bob, with a sticker and picture unless textOnly, and presses Time Send Set.
+    static void SetSchedule(Form form, DateTime at, bool textOnly = false)
     {
         Find<ListBox>(form, "listBox1").SelectedIndex = 1;
         Find<TextBox>(form, "textBox1").Text = "wake up";
-        Find<NumericUpDown>(form, "PackageID").Value = 446;
-        Find<NumericUpDown>(form, "StickerIDNum").Value = 1988;
-        Find<TextBox>(form, "ImageURL").Text = "http://127.0.0.1/sun.png";
+        if (!textOnly)
+        {
+            Find<NumericUpDown>(form, "PackageID").Value = 446;
+            Find<NumericUpDown>(form, "StickerIDNum").Value = 1988;
+            Find<TextBox>(form, "ImageURL").Text = "http://127.0.0.1/sun.png";
+        }
         Find<DateTimePicker>(form, "gunaDateTimePicker1").Value = at.Date;
         Find<NumericUpDown>(form, "Hour").Value = at.Hour;
         Find<NumericUpDown>(form, "Minute").Value = at.Minute;
@@ -80,8 +83,10 @@ public class AlarmTests
         Assert.Equal("http://127.0.0.1/sun.png", saved.ImageURL);
     }
 
-    [Fact]
-    public void ScheduleForThisMinuteIsSentByTheTimerAndThenCleared()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void ScheduleForThisMinuteIsSentByTheTimerAndThenCleared(bool textOnly)
     {
         while (DateTime.Now.Second >= 55)
         {
@@ -89,7 +94,7 @@ public class AlarmTests
         }
         using (var form = OpenAlarmPanel())
         {
-            SetSchedule(form, DateTime.Now);
+            SetSchedule(form, DateTime.Now, textOnly);
             string first = null;
             var clock = Stopwatch.StartNew();
             while (first == null && clock.ElapsedMilliseconds < 10000)
@@ -98,14 +103,19 @@ public class AlarmTests
                 first = server.Next(50);
             }
             Assert.Equal("delivered token=" + TokenB + " message=\"wake up\"", first);
-            Assert.Equal("delivered token=" + TokenB + " message=\" \" imageThumbnail=\"http://127.0.0.1/sun.png\" imageFullsize=\"http://127.0.0.1/sun.png\"", server.Next());
-            Assert.Equal("delivered token=" + TokenB + " message=\" \" stickerPackageId=\"446\" stickerId=\"1988\"", server.Next());
+            if (!textOnly)
+            {
+                Assert.Equal("delivered token=" + TokenB + " message=\" \" imageThumbnail=\"http://127.0.0.1/sun.png\" imageFullsize=\"http://127.0.0.1/sun.png\"", server.Next());
+                Assert.Equal("delivered token=" + TokenB + " message=\" \" stickerPackageId=\"446\" stickerId=\"1988\"", server.Next());
+            }
         }
         var saved = new Settings();
         Assert.Equal(new object[] { "", "", 0, 0 }, new object[] { saved.SavedText, saved.SavedToken, saved.StickerPackage, saved.StickerID });
-        while (server.Next(300) != null)
+        string later;
+        while ((later = server.Next(300)) != null)
         {
-            // later ticks of that minute, sent with the cleared token
+            // later ticks of that minute are sent with the cleared token, so nothing more is delivered
+            Assert.StartsWith("refused", later);
         }
     }
 
