@@ -121,6 +121,7 @@ namespace LineText
                 var newStream = response.GetResponseStream();
                 var sr = new StreamReader(newStream);
                 var responseData = sr.ReadToEnd();
+                response.Close();
             }
             catch (Exception e)
             {
@@ -175,6 +176,7 @@ namespace LineText
                 var newStream = response.GetResponseStream();
                 var sr = new StreamReader(newStream);
                 var responseData = sr.ReadToEnd();
+                response.Close();
             }
             catch (Exception e)
             {
