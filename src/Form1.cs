@@ -77,13 +77,13 @@ namespace LineText
                 String txt = "";
                 for (int i = 0; i < AppSet.Token.Count; i++)
                 {
-                    txt += AppSet.Token[i].ToString() + "\n";
+                    txt += AppSet.Token[i] + "\n";
                 }
 
                 txt += "\n";
                 for (int i = 0; i < AppSet.Contacts.Count; i++)
                 {
-                    txt += AppSet.Contacts[i].ToString() + "\n";
+                    txt += AppSet.Contacts[i] + "\n";
                 }
 
                 
@@ -358,8 +358,8 @@ namespace LineText
             AppSet.Hour = Convert.ToInt32(Hour.Value);
             // Only the day and month are taken from the picker. Hour and minute come from the
             // numeric boxes.
-            AppSet.Date = Convert.ToInt32(gunaDateTimePicker1.Value.Day);
-            AppSet.Month = Convert.ToInt32(gunaDateTimePicker1.Value.Month);
+            AppSet.Date = gunaDateTimePicker1.Value.Day;
+            AppSet.Month = gunaDateTimePicker1.Value.Month;
             AppSet.StickerID = Convert.ToInt32(StickerIDNum.Value);
             AppSet.StickerPackage = Convert.ToInt32(PackageID.Value);
             AppSet.ImageURL = ImageURL.Text;
