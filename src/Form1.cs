@@ -118,9 +118,7 @@ namespace LineText
                 webRequest.Headers.Add("Authorization", "Bearer " + token);
                 using (var stream = webRequest.GetRequestStream()) stream.Write(data, 0, data.Length);
                 var response = (HttpWebResponse)webRequest.GetResponse();
-                var newStream = response.GetResponseStream();
-                var sr = new StreamReader(newStream);
-                var responseData = sr.ReadToEnd();
+                new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
             }
             catch (Exception e)
@@ -173,9 +171,7 @@ namespace LineText
                 using (var stream = webRequest.GetRequestStream()) stream.Write(data, 0, data.Length);
 
                 var response = (HttpWebResponse)webRequest.GetResponse();
-                var newStream = response.GetResponseStream();
-                var sr = new StreamReader(newStream);
-                var responseData = sr.ReadToEnd();
+                new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
             }
             catch (Exception e)
