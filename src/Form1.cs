@@ -211,21 +211,21 @@ namespace LineText
         {
             if (AppSet.Token.Contains(TokenIDBox.Text))
             {
-                int i = TokenIDBox.Text.Length;
-                int ii = 0;
+                int typedLength = TokenIDBox.Text.Length;
+                int matchIndex = 0;
                 // The loop keeps the last matching index. That index picks the contact name from
                 // the parallel list.
                 for (int j = 0; j < AppSet.Token.Count; j++)
                 {
                     if (AppSet.Token[j] == TokenIDBox.Text)
                     {
-                        ii = j;
+                        matchIndex = j;
                     }
                 }
-                TokenIDBox.Text = TokenIDBox.Text + "  This token is for \"" + AppSet.Contacts[ii] + "\" already!";
+                TokenIDBox.Text = TokenIDBox.Text + "  This token is for \"" + AppSet.Contacts[matchIndex] + "\" already!";
                 // The selection starts where the typed token ends, so the highlight begins at the
                 // appended note.
-                TokenIDBox.SelectionStart = i;
+                TokenIDBox.SelectionStart = typedLength;
                 TokenIDBox.SelectionLength = 38;
                 TokenIDBox.HideSelection = false;
             }
@@ -281,11 +281,11 @@ namespace LineText
         {
             if (listBox1.Items.Contains(NameBox.Text))
             {
-                int i = NameBox.Text.Length;
+                int typedLength = NameBox.Text.Length;
                 // The appended suffix is 5 spaces plus 33 characters, which makes 38. That is the
                 // selection length below, so the note stands highlighted after the typed name.
                 NameBox.Text = NameBox.Text + "     This name has already been taken!";
-                NameBox.SelectionStart = i;
+                NameBox.SelectionStart = typedLength;
                 NameBox.SelectionLength = 38;
                 NameBox.HideSelection = false;
             }
