@@ -185,7 +185,6 @@ namespace LineText
         {
             //autocomplete block
             AutoCompleteStringCollection DataCollection = new AutoCompleteStringCollection();
-            DataCollection.AddRange(new string[] { });
             // Items are read from listBox1, so this must run after RefreshList has filled the box.
             for (int i = 0; i < AppSet.Contacts.Count; i++)
             {
